@@ -17,7 +17,8 @@ public class StandIn : IDisposable {
     }
 }
 
-// Each operation through the client, made from App.config as a caller makes it: the plain call, then
+// Each operation through the client, made as a caller makes it (from App.config, by default or by endpoint
+// name, with or without an address, or from a binding and an address): the plain call, then
 // the ...Async call with its ...Completed event (through Begin/End), which must answer the same document.
 public class ClientTests : IClassFixture<StandIn> {
     const string TwoPoints = "38.99,-77.03 39.29,-77.86";
@@ -114,10 +115,11 @@ public class ClientTests : IClassFixture<StandIn> {
 
     [Fact]
     public void LatLonListLineGivesPointsFromEndToEnd() {
-        string result = client.LatLonListLine(38.00m, -77.00m, 38.00m, -76.50m);
+        var bound = new ndfdXMLPortTypeClient(new BasicHttpBinding(), new EndpointAddress(StandIn.Address + "line"));
+        string result = bound.LatLonListLine(38.00m, -77.00m, 38.00m, -76.50m);
         Assert.Equal(12, Points(result).Length);
         Assert.Equal("38.00,-76.50", Points(result).Last());
-        var e = Completed<LatLonListLineCompletedEventArgs>(h => client.LatLonListLineCompleted += h, () => client.LatLonListLineAsync(38.00m, -77.00m, 38.00m, -76.50m));
+        var e = Completed<LatLonListLineCompletedEventArgs>(h => bound.LatLonListLineCompleted += h, () => bound.LatLonListLineAsync(38.00m, -77.00m, 38.00m, -76.50m));
         Assert.Equal(result, e.Result);
     }
 
@@ -140,19 +142,21 @@ public class ClientTests : IClassFixture<StandIn> {
 
     [Fact]
     public void CornerPointsGivesTheSectorsCorners() {
-        string result = client.CornerPoints(sectorType.puertori);
+        var named = new ndfdXMLPortTypeClient("ndfdXMLPort");
+        string result = named.CornerPoints(sectorType.puertori);
         Assert.Equal(new[] { "16.90,-68.00", "19.10,-68.00", "19.10,-63.50", "16.90,-63.50" }, Points(result));
         Assert.Equal("1.25", XElement.Parse(result).Element("minResolution").Value);
-        var e = Completed<CornerPointsCompletedEventArgs>(h => client.CornerPointsCompleted += h, () => client.CornerPointsAsync(sectorType.puertori));
+        var e = Completed<CornerPointsCompletedEventArgs>(h => named.CornerPointsCompleted += h, () => named.CornerPointsAsync(sectorType.puertori));
         Assert.Equal(result, e.Result);
     }
 
     [Fact]
     public void LatLonListCityNamesGivesTheCitiesOfTheLevel() {
-        string result = client.LatLonListCityNames("2");
+        var named = new ndfdXMLPortTypeClient("ndfdXMLPort", new EndpointAddress(StandIn.Address + "cities"));
+        string result = named.LatLonListCityNames("2");
         Assert.Equal("Denver,CO|Seattle,WA", XElement.Parse(result).Element("cityNameList").Value);
         Assert.Equal(2, Points(result).Length);
-        var e = Completed<LatLonListCityNamesCompletedEventArgs>(h => client.LatLonListCityNamesCompleted += h, () => client.LatLonListCityNamesAsync("2"));
+        var e = Completed<LatLonListCityNamesCompletedEventArgs>(h => named.LatLonListCityNamesCompleted += h, () => named.LatLonListCityNamesAsync("2"));
         Assert.Equal(result, e.Result);
     }
 
