@@ -151,10 +151,10 @@ namespace NdfdServer {
                     }));
                 case "LatLonListCityNames":
                     string level = Text(call, "displayLevel");
-                    if (level != "1234" && !Cities.Any(c => c[0] == level)) {
+                    string[][] cities = Cities.Where(c => level == "1234" || c[0] == level).ToArray();
+                    if (cities.Length == 0) {
                         throw new ArgumentException("unknown displayLevel: " + level);
                     }
-                    string[][] cities = Cities.Where(c => level == "1234" || c[0] == level).ToArray();
                     XElement list = LatLonList(cities.Select(c => c[2]));
                     list.Add(new XElement("cityNameList", string.Join("|", cities.Select(c => c[1]))));
                     return list;
