@@ -143,12 +143,7 @@ namespace NdfdServer {
                 case "LatLonListLine":
                     return LatLonList(Line(Number(call, "endPoint1Lat"), Number(call, "endPoint1Lon"), Number(call, "endPoint2Lat"), Number(call, "endPoint2Lon")));
                 case "LatLonListZipCode":
-                    return LatLonList(Text(call, "zipCodeList").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(zip => {
-                        if (!ZipCodes.ContainsKey(zip)) {
-                            throw new ArgumentException("unknown zip code: " + zip);
-                        }
-                        return ZipCodes[zip];
-                    }));
+                    return LatLonList(Text(call, "zipCodeList").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(zip => Known(ZipCodes, "zip code", zip)));
                 case "LatLonListCityNames":
                     string level = Text(call, "displayLevel");
                     string[][] cities = Cities.Where(c => level == "1234" || c[0] == level).ToArray();
@@ -159,11 +154,7 @@ namespace NdfdServer {
                     list.Add(new XElement("cityNameList", string.Join("|", cities.Select(c => c[1]))));
                     return list;
                 case "CornerPoints":
-                    string sector = Text(call, "sector");
-                    if (!Sectors.ContainsKey(sector)) {
-                        throw new ArgumentException("unknown sector: " + sector);
-                    }
-                    decimal[] s = Sectors[sector];
+                    decimal[] s = Known(Sectors, "sector", Text(call, "sector"));
                     XElement corners = LatLonList(new[] { Point(s[0], s[1]), Point(s[2], s[1]), Point(s[2], s[3]), Point(s[0], s[3]) });
                     corners.Add(new XElement("minResolution", s[4]));
                     return corners;
@@ -254,6 +245,13 @@ namespace NdfdServer {
                 throw new ArgumentException("unknown " + name + ": " + value);
             }
             return value;
+        }
+
+        static T Known<T>(Dictionary<string, T> table, string name, string key) {
+            if (!table.ContainsKey(key)) {
+                throw new ArgumentException("unknown " + name + ": " + key);
+            }
+            return table[key];
         }
 
         static string Time(XElement call, string name) {
